@@ -9,7 +9,6 @@ using Microsoft.Reporting.WinForms;
 using System.Resources;
 using System.Threading;
 using System.Collections.Concurrent;
-using GraphicsUtility;
 
 
 namespace AlvaRex

@@ -5,10 +5,7 @@ using System.Net.Sockets;
 using System.Windows.Forms;
 using System.ComponentModel;
 using System.Runtime.Serialization.Formatters.Binary;
-using MEC100CommunicationLibrary;
-using HMIUtility;
 using System.Drawing.Drawing2D;
-using GraphLibrary;
 
 
 
