@@ -149,6 +149,7 @@ namespace AlvaRex
             if(frmInfo.DialogResult == DialogResult.Cancel)
             {
                 Application.Exit();
+                return;
             }
 
             // updating languages menu
