@@ -61,11 +61,10 @@ namespace AlvaRex
         /// </summary>
         private int ReadParametersProcedure(out ushort[] words)
         {
-            int esito = serialComm.ReadArrayOfWords(0, 100, out words);
-            if (esito != 1)
-            {
-                words = (ushort[])wParameters.Clone();
-            }
+            // The callers pass wParameters itself as words, so it is read before words is set.
+            ushort[] read;
+            int esito = serialComm.ReadArrayOfWords(0, 100, out read);
+            words = (esito == 1) ? read : (ushort[])wParameters.Clone();
             return esito;
         }
 
