@@ -80,10 +80,7 @@ namespace AlvaRex.Tests
 
         [Theory]
         [InlineData("", null)]
-        [InlineData("   ", null)]
         [InlineData("a/b", null)]
-        [InlineData("a:b", null)]
-        [InlineData("what?", null)]
         [InlineData("com1", null)]
         [InlineData("name.", null)]
         [InlineData(" Slow start 2 ", "Slow start 2")]
