@@ -8,13 +8,6 @@ namespace AlvaRex
     public partial class FormMain : Form
     {
         /// <summary>
-        /// First firmware release whose parameter words 78-81 exist (word 79 is the reactive
-        /// parallel flag AbilitaLimitatoreSottoeccitazioneInDroop, words 80-81 the under-excitation
-        /// values in droop; word 78 has no control).
-        /// </summary>
-        private const int ReleaseParametriEstesi = 210;
-
-        /// <summary>
         /// Reads a .DVR parameter file as SaveFileOnLine writes it: 100 words, each stored high byte
         /// first (200 bytes); bytes after the first 200 are ignored.
         /// </summary>
@@ -76,7 +69,7 @@ namespace AlvaRex
         /// </summary>
         private void SettingsForFirmware()
         {
-            bool estesi = (mParam.FirmwareRelease >= ReleaseParametriEstesi) && (mBiosCodeReference >= ReleaseParametriEstesi);
+            bool estesi = (mParam.FirmwareRelease >= MEC100EncodeDecode.ReleaseParametriEstesi) && (mBiosCodeReference >= MEC100EncodeDecode.ReleaseParametriEstesi);
 
             panelOtherSetEnableUnderExc.Enabled = estesi;
             panelLimiters8.Enabled = estesi;

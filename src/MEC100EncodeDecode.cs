@@ -157,7 +157,7 @@ namespace AlvaRex
     public class MEC100EncodeDecode
     {
         /// <summary>First firmware release (hundredths) that has words 78 to 81.</summary>
-        private const int ReleaseParametriEstesi = 210;
+        internal const int ReleaseParametriEstesi = 210;
 
         // Word scales (value = word * scale).
         private double mScala1;
