@@ -11,6 +11,9 @@ namespace AlvaRex
 	/// </summary>
 	public partial class FormMain : Form
 	{
+		// The alarm rows' fonts, made once: every acquisition tick sets them on the rows again.
+		Font f1 = new Font("Tahoma", 9.25f, FontStyle.Bold), f2 = new Font("Tahoma", 9.25f, FontStyle.Regular);
+
 		void DrawVariableGrids()
 		{
 			dataGridViewValues.Rows[0].Cells[2].Value = Utilities.ConvertDoubleToString(mAcq.TensioneGeneratoreUV, 4);
@@ -114,10 +117,6 @@ namespace AlvaRex
 				else
 					theCell.Value = imageListIcons.Images[5];
 			}
-
-			Font f1, f2;
-			f1 = new Font("Tahoma", 9.25f, FontStyle.Bold);
-			f2 = new Font("Tahoma", 9.25f, FontStyle.Regular);
 
 			if(mParam.isDiodiBoard)
 			{
@@ -280,9 +279,11 @@ namespace AlvaRex
 
 				FormReport frmR = new FormReport(mParam, mGeneratorName, mMec100Name, mOrderNumber, mCustomer, mGeneratorType, mTestDate, mSoftwareVersion, mFirmwareVersion);
 				frmR.ShowDialog();
+				frmR.Dispose();
 
 				SaveSettingsToIniFile();
 			}
+			frmRpt.Dispose();
 		}
 
 		void toolStripButtonGraph_Click(object sender, EventArgs e)

@@ -651,10 +651,19 @@ namespace AlvaRex
 					buffer[i * 2] = (Byte)((wParameters[i] >> 8) & 0xFF);
 					buffer[(i * 2) + 1] = (Byte)(wParameters[i] & 0xFF);
 				}
-				BinaryWriter fileDvr = new BinaryWriter(File.Open(path, FileMode.Create));
-				fileDvr.Write(buffer);
-				fileDvr.Close();
-				this.Cursor = Cursors.Default;
+				BinaryWriter fileDvr = null;
+				try
+				{
+					fileDvr = new BinaryWriter(File.Open(path, FileMode.Create));
+					fileDvr.Write(buffer);
+				}
+				finally
+				{
+					// Closed and reset even when opening or writing fails; the error still
+					// goes on to the caller.
+					if (fileDvr != null) fileDvr.Close();
+					this.Cursor = Cursors.Default;
+				}
 			}
 		}
 

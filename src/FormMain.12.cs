@@ -392,10 +392,23 @@ namespace AlvaRex
                 picGraphics.DrawString(Dictionary.DictionaryItems[Dictionary.Strings.sma_Grafico1_YKvar], bigFont, Brushes.LightGray, rectanglePotenzaAttiva, sfvert);
                 picGraphics.RotateTransform(0);
 
-                grayPen.Dispose();
-                picGraphics.Dispose();
+                sf.Dispose();
+                sfvert.Dispose();
             }
             catch { }
+            finally
+            {
+                grayPen.Dispose();
+                blueDotPen.Dispose();
+                redPen.Dispose();
+                yellowLinePen.Dispose();
+                greenDotPen.Dispose();
+                cyanLinePen.Dispose();
+                cyanBrush.Dispose();
+                bigFont.Dispose();
+                smallFont.Dispose();
+                picGraphics.Dispose();
+            }
         }
 
 
@@ -405,7 +418,7 @@ namespace AlvaRex
 
         private void DrawMainGraph()
         {
-            Graphics picGraphics;
+            Graphics picGraphics = null;
 
             // grigliato
             Pen greenPen = new Pen(Color.Green, 1);
@@ -451,12 +464,15 @@ namespace AlvaRex
                     oldx = newx;
                     oldy = newy;
                 }
-
-                // conclusione lavoro
-                greenPen.Dispose();
-                picGraphics.Dispose();
             }
             catch { }
+            finally
+            {
+                // conclusione lavoro
+                greenPen.Dispose();
+                redPen.Dispose();
+                if (picGraphics != null) picGraphics.Dispose();
+            }
         }
 
         private void DisegnaGraficoAnalogico()
