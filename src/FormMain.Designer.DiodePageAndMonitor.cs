@@ -6,7 +6,7 @@ namespace AlvaRex
 {
 public partial class FormMain : Form
 {
-		private void InitializeComponentPart8()
+		private void InitializeDiodePageAndMonitor()
 		{
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FormMain));
 			// 

@@ -12,7 +12,7 @@ namespace AlvaRex
 		/// <summary>
 		/// Only timerGeneral starts enabled (1000 ms); timerConn (500 ms) starts stopped.
 		/// </summary>
-		private void InitializeComponentPart3()
+		private void InitializeHeaderAndSensingPage()
 		{
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FormMain));
             this.pictureBoxTab3.Location = new System.Drawing.Point(7, 338);

@@ -8,7 +8,7 @@ namespace AlvaRex
         /// <summary>
         /// Limiter rows line up under the U.M., MIN, MAX and VALORE header labels.
         /// </summary>
-        private void InitializeComponentPart6()
+        private void InitializePidAndLimitersPages()
         {
             this.labelPidDesc_4.TabIndex = 0;
             this.labelPidDesc_4.Text = "Параметр";

@@ -5,7 +5,7 @@ namespace AlvaRex
 {
 	partial class FormMain : Form
 	{
-        private void InitializeComponentPart7()
+        private void InitializeProtectionPages()
         {
 
             this.panelParam7.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;

@@ -14,16 +14,15 @@ namespace AlvaRex
     public partial class FormMain : Form
     {
         #region Components
-        #region InitializeComponentPart9
 
         /// <summary>
         /// Controls added first sit on top in z-order, so the background panels and logo, added
         /// last, stay behind everything.
         /// </summary>
-        private void InitializeComponentPart9()
+        private void AddControlsAndResumeLayout()
         {
 
-            var Resources = new System.ComponentModel.ComponentResourceManager(typeof(FormMain));
+            var resources = new System.ComponentModel.ComponentResourceManager(typeof(FormMain));
             this.Controls.Add(this.labelStatusStatus);
             this.Controls.Add(this.labelAcqUnit);
             this.Controls.Add(this.labelAcqValue);
@@ -102,7 +101,7 @@ namespace AlvaRex
             this.Controls.Add(this.panelBK2);
             this.Controls.Add(this.pictureLogo);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
-            this.Icon = ((System.Drawing.Icon)(Resources.GetObject("$this.Icon")));
+            this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
             this.MainMenuStrip = this.menuStripMain;
             this.MaximizeBox = false;
             this.Name = "FormMain";
@@ -417,7 +416,6 @@ namespace AlvaRex
             this.PerformLayout();
         }
 
-        #endregion
         #endregion Components
     }
 }

@@ -7,7 +7,7 @@ namespace AlvaRex {
         /// <summary>
         /// Setpoint A starts checked; sharing panelParam3 makes A and B mutually exclusive.
         /// </summary>
-        private void InitializeComponentPart4() {
+        private void InitializeSensingAndSetpointPages() {
             labelSensingMin_2.Size = new System.Drawing.Size(25, 13);
             labelSensingMin_2.TabIndex = 3;
             labelSensingMin_2.Text = "100";

@@ -16,7 +16,7 @@ namespace AlvaRex
         /// <summary>
         /// Row columns line up under the MIN/MAX header labels; move them together.
         /// </summary>
-        private void InitializeComponentPart5()
+        private void InitializeSetpointOtherAndPidPages()
         {
             //
             //pictureBoxSetpoint_3

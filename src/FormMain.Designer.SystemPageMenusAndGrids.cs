@@ -19,7 +19,7 @@ namespace AlvaRex
         /// Lays out parameter panel, menus, toolbars and grids; grids start disabled and timerAcq
         /// is not started here.
         /// </summary>
-        private void InitializeComponentPart2()
+        private void InitializeSystemPageMenusAndGrids()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FormMain));
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();

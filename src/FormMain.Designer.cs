@@ -1864,14 +1864,14 @@ namespace AlvaRex
 			//
 			this.labelFW.BackColor = System.Drawing.Color.Transparent;
 			this.labelFW.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-			this.InitializeComponentPart2();
-			this.InitializeComponentPart3();
-			this.InitializeComponentPart4();
-			this.InitializeComponentPart5();
-			this.InitializeComponentPart6();
-			this.InitializeComponentPart7();
-			this.InitializeComponentPart8();
-			this.InitializeComponentPart9();
+			this.InitializeSystemPageMenusAndGrids();
+			this.InitializeHeaderAndSensingPage();
+			this.InitializeSensingAndSetpointPages();
+			this.InitializeSetpointOtherAndPidPages();
+			this.InitializePidAndLimitersPages();
+			this.InitializeProtectionPages();
+			this.InitializeDiodePageAndMonitor();
+			this.AddControlsAndResumeLayout();
 		}
 		#endregion
 	}
