@@ -12,7 +12,7 @@ namespace AlvaRex
 	public partial class FormMain : Form
 	{
 		// The alarm rows' fonts, made once: every acquisition tick sets them on the rows again.
-		Font f1 = new Font("Tahoma", 9.25f, FontStyle.Bold), f2 = new Font("Tahoma", 9.25f, FontStyle.Regular);
+		Font mAlarmFontBold = new Font("Tahoma", 9.25f, FontStyle.Bold), mAlarmFontRegular = new Font("Tahoma", 9.25f, FontStyle.Regular);
 
 		void DrawVariableGrids()
 		{
@@ -77,14 +77,14 @@ namespace AlvaRex
 
 			dataGridViewValues.Rows[16].Cells[2].Value = mAcq.VariabileLibera.ToString("0");
 
-			for(int infiniteCnt = 0; infiniteCnt < 5; infiniteCnt++)
+			for(int i = 0; i < 5; i++)
 			{
 				bool isOn = false;
-				DataGridViewImageCell theCell = (DataGridViewImageCell)dataGridViewStatus[1, infiniteCnt];
+				DataGridViewImageCell theCell = (DataGridViewImageCell)dataGridViewStatus[1, i];
 				theCell.ImageLayout = DataGridViewImageCellLayout.Normal;
 				theCell.ValueIsIcon = false;
 
-				switch(infiniteCnt)
+				switch(i)
 				{
 					case 0:
 						{
@@ -129,11 +129,11 @@ namespace AlvaRex
 				dataGridViewAlarms.Rows[10].Cells[0].Style.ForeColor = Color.Silver;
 			}
 
-			for(int infiniteCnt = 0; infiniteCnt < 11; infiniteCnt++)
+			for(int i = 0; i < 11; i++)
 			{
-				mAlarmStatusArray[infiniteCnt] = 0;
+				mAlarmStatusArray[i] = 0;
 				bool isOn = false;
-				switch(infiniteCnt)
+				switch(i)
 				{
 					case 0:		//Exciter over limiter
 						{
@@ -204,21 +204,21 @@ namespace AlvaRex
 						}
 				}
 
-				DataGridViewImageCell theCell = (DataGridViewImageCell)dataGridViewAlarms[1, infiniteCnt];
+				DataGridViewImageCell theCell = (DataGridViewImageCell)dataGridViewAlarms[1, i];
 				theCell.ImageLayout = DataGridViewImageCellLayout.Normal;
 				theCell.ValueIsIcon = false;
 
 				dataGridViewAlarms.Rows[0].Cells[1].Selected = true;
 				if(isOn)
 				{
-					mAlarmStatusArray[infiniteCnt] = 1;
-					dataGridViewAlarms.Rows[infiniteCnt].Cells[0].Style.Font = f1;
-					dataGridViewAlarms.Rows[infiniteCnt].Cells[0].Style.ForeColor = Color.Red;
+					mAlarmStatusArray[i] = 1;
+					dataGridViewAlarms.Rows[i].Cells[0].Style.Font = mAlarmFontBold;
+					dataGridViewAlarms.Rows[i].Cells[0].Style.ForeColor = Color.Red;
 				}
 				else
 				{
-					dataGridViewAlarms.Rows[infiniteCnt].Cells[0].Style.Font = f2;
-					dataGridViewAlarms.Rows[infiniteCnt].Cells[0].Style.ForeColor = Color.Black;
+					dataGridViewAlarms.Rows[i].Cells[0].Style.Font = mAlarmFontRegular;
+					dataGridViewAlarms.Rows[i].Cells[0].Style.ForeColor = Color.Black;
 					theCell.Value = imageListIcons.Images[3];
 				}
 			}
@@ -235,13 +235,13 @@ namespace AlvaRex
 
 		void SetBlinkAlarms(bool bFlag)
 		{
-			for(int infiniteCnt = 0; infiniteCnt < 11; infiniteCnt++)
+			for(int i = 0; i < 11; i++)
 			{
-				DataGridViewImageCell theCell = (DataGridViewImageCell)dataGridViewAlarms[1, infiniteCnt];
+				DataGridViewImageCell theCell = (DataGridViewImageCell)dataGridViewAlarms[1, i];
 				theCell.ImageLayout = DataGridViewImageCellLayout.Normal;
 				theCell.ValueIsIcon = false;
 
-				if(mAlarmStatusArray[infiniteCnt] == 1)
+				if(mAlarmStatusArray[i] == 1)
 				{
 					if(bFlag)
 						theCell.Value = imageListIcons.Images[4];
