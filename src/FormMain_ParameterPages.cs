@@ -289,7 +289,7 @@ namespace AlvaRex
 		mParametersEnabled = true;
 
 		// The firmware release is held in hundredths, for example 123 is shown as "1.23".
-		this.labelFW.Text = (mParam.FirmwareRelease/(double)100).ToString("0.00");
+		this.labelFW.Text = (mParam.FirmwareRelease/100d).ToString("0.00");
 
 		// Board type codes other than 100, 200 and 300, including 0, are all shown as the basic
 		// board.
@@ -316,9 +316,9 @@ namespace AlvaRex
 		this.textParam5.Text	= mParam.CorrenteEccitazioneNominale.ToString("0.00");
 
 		// Rated powers are divided by 1000 for display, for example 150000 becomes 150.
-		this.labelParam1.Text	= Utilities.ConvertDoubleToString(mParam.PotenzaAttivaNominale/(double)1000,4);
-		this.labelParam2.Text	= Utilities.ConvertDoubleToString(mParam.PotenzaReattivaNominale/(double)1000,4);
-		this.labelParam3.Text	= Utilities.ConvertDoubleToString(mParam.PotenzaApparenteNominale/(double)1000,4);
+		this.labelParam1.Text	= Utilities.ConvertDoubleToString(mParam.PotenzaAttivaNominale/1000d,4);
+		this.labelParam2.Text	= Utilities.ConvertDoubleToString(mParam.PotenzaReattivaNominale/1000d,4);
+		this.labelParam3.Text	= Utilities.ConvertDoubleToString(mParam.PotenzaApparenteNominale/1000d,4);
 
 		// Radio button captions are reloaded from the dictionary on every redraw. The same three
 		// entries label both the island and the parallel input choices.
@@ -430,7 +430,7 @@ namespace AlvaRex
 		textBoxFieldProt_3.Text = mParam.OverVoltCampoTensioneIntervento.ToString("0");
 		// The delay is stored in tenths and shown rounded to a whole number, for example 120 is
 		// shown as "12".
-		textBoxFieldProt_4.Text = ((double)mParam.OverVoltCampoRitardoIntervento/(double)10).ToString("0");
+		textBoxFieldProt_4.Text = (mParam.OverVoltCampoRitardoIntervento/10d).ToString("0");
 
 		if (mParam.OverCurrentCampoAllarmeAttivo!=0) checkFieldProtOverCurrEnable.Checked=true; else checkFieldProtOverCurrEnable.Checked=false;
 		if (mParam.OverCurrentCampoReleAssociato!=0) checkFieldProtOverCurrRele1.Checked=true; else checkFieldProtOverCurrRele1.Checked=false;
@@ -445,9 +445,9 @@ namespace AlvaRex
 		textBoxGeneratorProt_4.Text = mParam.OverVoltGeneratoreTensioneIntervento.ToString("0");
 		// Same tenths scaling as the field overvoltage delay; the under-voltage delay below uses
 		// it too.
-		textBoxGeneratorProt_5.Text = ((double)mParam.OverVoltGeneratoreRitardoIntervento/(double)10).ToString("0");
+		textBoxGeneratorProt_5.Text = (mParam.OverVoltGeneratoreRitardoIntervento/10d).ToString("0");
 		textBoxGeneratorProt_6.Text = mParam.UnderVoltGeneratoreTensioneIntervento.ToString("0");
-		textBoxGeneratorProt_7.Text = ((double)mParam.UnderVoltGeneratoreRitardoIntervento/(double)10).ToString("0");
+		textBoxGeneratorProt_7.Text = (mParam.UnderVoltGeneratoreRitardoIntervento/10d).ToString("0");
 
 		if (mParam.OverCurrentGeneratoreAllarmeAttivo!=0) checkGenProt1Enable.Checked=true; else checkGenProt1Enable.Checked=false;
 		if (mParam.OverCurrentGeneratoreReleAssociato!=0) checkGenProt1Rele1.Checked=true; else checkGenProt1Rele1.Checked=false;
@@ -492,7 +492,7 @@ namespace AlvaRex
 		int i;
 		int NumRows = 17;
 
-		Font Guio = new Font("Tahoma",9.25f,System.Drawing.FontStyle.Bold);
+		Font boldFont = new Font("Tahoma",9.25f,System.Drawing.FontStyle.Bold);
 
 		// The row count must be set before any cell is addressed, since the loops and unit
 		// assignments index rows 0..16.
@@ -542,7 +542,7 @@ namespace AlvaRex
 		// Only the first 13 value cells are drawn in bold; rows 13-16 keep the grid font.
 		for (i=0;i<13;i++)
 		{		
-			this.dataGridViewValues.Rows[i].Cells[2].Style.Font = Guio;
+			this.dataGridViewValues.Rows[i].Cells[2].Style.Font = boldFont;
 		}		
 
 		// Units are bound to row positions, so the order of readings in the grid must match this
