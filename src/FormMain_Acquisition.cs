@@ -357,7 +357,7 @@ namespace AlvaRex
 
 			//lettura acquisizioni dal microcontrollore
 			int esito = ReadVariablesProcedure(out usValuesArrayShort);
-			if(esito == 1)
+			if(esito == SerialCommunicationClass.Success)
 			{
 				mAcq = mEncodeDecode.ConversioneAcquisizioniMicroToPC(usValuesArrayShort, mParam);
 				DrawVariableGrids();

@@ -504,7 +504,7 @@ namespace AlvaRex
 			// rileggi i parametri scritti 
 			int err = ReadParametersProcedure(out wParameters);
 			// se ho letto i parametri aggiorno la table 
-			if (err == 1)
+			if (err == SerialCommunicationClass.Success)
 			{
 				mParam = mEncodeDecode.ConversioneParametriMicroToPC(wParameters, mBiosCodeReference);
 				DrawParametersTable();
@@ -765,7 +765,7 @@ namespace AlvaRex
 					// rileggi i parametri scritti 
 					err = ReadParametersProcedure(out wParameters);
 					// se ho letto i parametri aggiorno la table 
-					if (err == 1)
+					if (err == SerialCommunicationClass.Success)
 					{
 						mParam = mEncodeDecode.ConversioneParametriMicroToPC(wParameters, mBiosCodeReference);
 						DrawParametersTable();

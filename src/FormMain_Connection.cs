@@ -31,12 +31,12 @@ namespace AlvaRex
 
             this.Cursor = Cursors.WaitCursor;
             int esito = serialComm.Open("COM" + mComNumber.ToString());
-            if (esito == 1)
+            if (esito == SerialCommunicationClass.Success)
             {
                 esito = ReadParametersProcedure(out wParameters);
             }
             this.Cursor = Cursors.Default;
-            if (esito != 1)
+            if (esito != SerialCommunicationClass.Success)
             {
                 serialComm.Close();
                 MessageBox.Show("Connection Fault! (Error code " + esito.ToString() + ")", Dictionary.DictionaryItems[0], MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
@@ -56,21 +56,21 @@ namespace AlvaRex
         }
 
         /// <summary>
-        /// Reads the 100 parameter words from address 0. Answers 1 on success, else the number of
-        /// SerialCommunicationClass, and then gives back the parameter words as they were.
+        /// Reads the 100 parameter words from address 0. Answers SerialCommunicationClass.Success,
+        /// or else its error code, and then gives back the parameter words as they were.
         /// </summary>
         private int ReadParametersProcedure(out ushort[] words)
         {
             // The callers pass wParameters itself as words, so it is read before words is set.
             ushort[] read;
             int esito = serialComm.ReadArrayOfWords(0, 100, out read);
-            words = (esito == 1) ? read : (ushort[])wParameters.Clone();
+            words = (esito == SerialCommunicationClass.Success) ? read : (ushort[])wParameters.Clone();
             return esito;
         }
 
         /// <summary>
-        /// Reads the measurement block that ConversioneAcquisizioniMicroToPC takes. Answers 1 on
-        /// success, else the number of SerialCommunicationClass.
+        /// Reads the measurement block that ConversioneAcquisizioniMicroToPC takes. Answers
+        /// SerialCommunicationClass.Success, or else its error code.
         /// </summary>
         private int ReadVariablesProcedure(out ushort[] words)
         {

@@ -215,12 +215,10 @@ namespace AlvaRex
 		// afterwards whatever the read returned.
 		if (mAcquisitionON==true)
 		{
-			int SingleRetVal;
       		timerAcq.Enabled = false;
-			// Only a return value of 1 counts as a successful read. On any other value, mParam and
-			// the values on the pages stay as they were, and the tab switch still completes.
-			SingleRetVal = ReadParametersProcedure(out wParameters);
-			if (SingleRetVal == 1) 
+			// Only SerialCommunicationClass.Success counts as a successful read. On any other value,
+			// mParam and the values on the pages stay as they were, and the tab switch still completes.
+			if (ReadParametersProcedure(out wParameters) == SerialCommunicationClass.Success) 
 			{
 				// The raw words read from the device are converted to engineering values with
 				// mBiosCodeReference. DrawParametersTable reads only mParam, so the conversion

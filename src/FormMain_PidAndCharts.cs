@@ -785,7 +785,7 @@ namespace AlvaRex
             if (mAcquisitionON)
             {
                 // leggi tutti i parametri necessari
-                if (ReadParametersProcedure(out wParameters) == 1)
+                if (ReadParametersProcedure(out wParameters) == SerialCommunicationClass.Success)
                 {
                     // metti qua l'attribuzione di tensione picco
                     mParam = mEncodeDecode.ConversioneParametriMicroToPC(wParameters, mBiosCodeReference);
@@ -831,7 +831,7 @@ namespace AlvaRex
             if (mAcquisitionON)
             {
                 // leggi tutti i parametri necessari
-                if (ReadParametersProcedure(out wParameters) == 1)
+                if (ReadParametersProcedure(out wParameters) == SerialCommunicationClass.Success)
                 {
                     // metti qua l'attribuzione di tensione picco
                     mParam = mEncodeDecode.ConversioneParametriMicroToPC(wParameters, mBiosCodeReference);

@@ -71,7 +71,7 @@ namespace AlvaRex
         }
 
         /// <summary>
-        /// Opens the named port (e.g. "COM3"), closing the one open before. Answers 1 or
+        /// Opens the named port (e.g. "COM3"), closing the one open before. Answers Success or
         /// PortNotOpen when it cannot be opened.
         /// </summary>
         public int Open(string portName)
@@ -129,7 +129,7 @@ namespace AlvaRex
         }
 
         /// <summary>
-        /// Reads count words from startAddress of the board; words is null unless the result is 1.
+        /// Reads count words from startAddress of the board; words is null unless the result is Success.
         /// </summary>
         public int ReadArrayOfWords(byte startAddress, ushort count, out ushort[] words)
         {

@@ -107,11 +107,11 @@ namespace AlvaRex.Tests
         private ushort[] BoardWords()
         {
             ushort[] w;
-            Assert.Equal(1, Port.ReadArrayOfWords(0, 100, out w));
+            Assert.Equal(SerialCommunicationClass.Success, Port.ReadArrayOfWords(0, 100, out w));
             return w;
         }
 
-        private void Poke(byte address, ushort value) { Assert.Equal(1, Port.WriteArrayOfWords(address, 1, new[] { value })); }
+        private void Poke(byte address, ushort value) { Assert.Equal(SerialCommunicationClass.Success, Port.WriteArrayOfWords(address, 1, new[] { value })); }
 
         private static double Num(object text) { return Utilities.ConvertStringToDouble((string)text); }
 

@@ -47,7 +47,7 @@ namespace AlvaRex.Tests
 
         private void OpenPort(string path)
         {
-            Assert.True(comm.Open(path) == 1, "cannot open " + path + " (is LD_PRELOAD set to libptyfix.so?)");
+            Assert.True(comm.Open(path) == SerialCommunicationClass.Success, "cannot open " + path + " (is LD_PRELOAD set to libptyfix.so?)");
         }
 
         [Fact]
@@ -55,16 +55,16 @@ namespace AlvaRex.Tests
         {
             StartBoardAndOpen();
             ushort[] defaults, words;
-            Assert.Equal(1, comm.ReadArrayOfWords(0, 100, out defaults));
+            Assert.Equal(SerialCommunicationClass.Success, comm.ReadArrayOfWords(0, 100, out defaults));
             ushort[] written = (ushort[])defaults.Clone();
             written[0] = 690;
             written[17] = 1050;
-            Assert.Equal(1, comm.WriteArrayOfWords(0, 100, written));
-            Assert.Equal(1, comm.ReadArrayOfWords(0, 100, out words));
+            Assert.Equal(SerialCommunicationClass.Success, comm.WriteArrayOfWords(0, 100, written));
+            Assert.Equal(SerialCommunicationClass.Success, comm.ReadArrayOfWords(0, 100, out words));
             Assert.Equal(written, words);
 
-            Assert.Equal(1, comm.WriteArrayOfWords(0, 1, new ushort[] { 33 }));
-            Assert.Equal(1, comm.ReadArrayOfWords(0, 100, out words));
+            Assert.Equal(SerialCommunicationClass.Success, comm.WriteArrayOfWords(0, 1, new ushort[] { 33 }));
+            Assert.Equal(SerialCommunicationClass.Success, comm.ReadArrayOfWords(0, 100, out words));
             Assert.Equal(defaults, words);
         }
 
@@ -74,7 +74,7 @@ namespace AlvaRex.Tests
             StartBoardAndOpen();
             var codec = new MEC100EncodeDecode();
             ushort[] words, block;
-            Assert.Equal(1, comm.ReadArrayOfWords(0, 100, out words));
+            Assert.Equal(SerialCommunicationClass.Success, comm.ReadArrayOfWords(0, 100, out words));
             MEC100Parameters p = codec.ConversioneParametriMicroToPC(words, words[99]);
             p.TensioneNominale = 690;
             p.CorrenteNominale = 200;
@@ -82,10 +82,10 @@ namespace AlvaRex.Tests
             p.OverVoltGeneratoreTensioneIntervento = 104;
             p.OverVoltGeneratoreRitardoIntervento = 0;
             Assert.True(codec.ConversioneParametriPCToMicro(p, words[99], words));
-            Assert.Equal(1, comm.WriteArrayOfWords(0, 100, words));
+            Assert.Equal(SerialCommunicationClass.Success, comm.WriteArrayOfWords(0, 100, words));
             Thread.Sleep(300);
 
-            Assert.Equal(1, comm.ReadArrayOfWords(SerialCommunicationClass.MeasurementAddress, SerialCommunicationClass.MeasurementWords, out block));
+            Assert.Equal(SerialCommunicationClass.Success, comm.ReadArrayOfWords(SerialCommunicationClass.MeasurementAddress, SerialCommunicationClass.MeasurementWords, out block));
             MEC100Acquisition a = codec.ConversioneAcquisizioniMicroToPC(block, p);
             Assert.InRange(a.TensioneGeneratoreUV, 690 * 1.05 * 0.99, 690 * 1.05 * 1.01);
             Assert.InRange(a.CorrenteGeneratore, 0.3 * 200, 200);
