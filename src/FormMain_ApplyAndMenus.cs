@@ -517,11 +517,11 @@ namespace AlvaRex
 		private void buttonResetAlarms_Click(object sender, System.EventArgs e)
 		{
 			this.Cursor = Cursors.WaitCursor;
-			// One command word is sent, made of a high byte and a low value. After it, a 400 ms
-			// wait runs under the wait cursor before control returns.
-			byte hi = 128;		// 0b10000000;
-			ushort lo = 4;
-			WriteOneWordToDevice(hi, lo);
+			// One command word is written to the command address. After it, a 400 ms wait runs
+			// under the wait cursor before control returns.
+			byte adr = (byte)Globals.DipSwitchPosition.Left;
+			ushort command = 4;
+			WriteOneWordToDevice(adr, command);
 			Thread.Sleep(400);
 			this.Cursor = Cursors.Default;
 		}
@@ -811,11 +811,11 @@ namespace AlvaRex
 				return;
 			}
 			this.Cursor = Cursors.WaitCursor;
-			// Same single-word command pattern as the alarm reset, with its own hi and lo values.
+			// Same single-word command pattern as the alarm reset, with its own address and command.
 			// It requires acquisition to be on.
-			byte hi = 0;
-			ushort lo = 33;
-			WriteOneWordToDevice(hi, lo);
+			byte adr = 0;
+			ushort command = 33;
+			WriteOneWordToDevice(adr, command);
 			Thread.Sleep(400);
 			this.Cursor = Cursors.Default;
 		}

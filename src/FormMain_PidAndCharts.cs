@@ -746,7 +746,7 @@ namespace AlvaRex
         {
             ushort[] wordsArray = new ushort[1];
             wordsArray[0] = wordToWrite;
-            serialComm.WriteArrayOfWords(startAddress, (ushort)1, wordsArray);
+            serialComm.WriteArrayOfWords(startAddress, 1, wordsArray);
         }
 
         private void buttonUp_MouseDown(object sender, MouseEventArgs e)
@@ -763,7 +763,7 @@ namespace AlvaRex
             // Pressing the button sends ParameterUp and releasing it sends None. Holding the
             // button is what the device sees as the step command. The 400 ms sleep blocks the UI
             // thread.
-            ushort byteToBeSent = (byte)Globals.MEC100_Command.ParameterUp;
+            ushort byteToBeSent = (ushort)Globals.MEC100_Command.ParameterUp;
             WriteOneWordToDevice(adr, byteToBeSent);
             // aspetta il cambiamento se il valore è nuovo
             System.Threading.Thread.Sleep(400);
