@@ -747,7 +747,7 @@ namespace AlvaRex
 						// set to half of word 42 using integer division (2000 gives 1000, and 2001
 						// also gives 1000), and word 79 is forced to 0. Files with word 99 of 210
 						// or more are written exactly as read.
-						if (wFileWords[99] < 210)
+						if (wFileWords[99] < MEC100EncodeDecode.ReleaseParametriEstesi)
 						{
 							// copio STARTUP_RIF_TENS_PU in 150 (nuova var)
 							wFileWords[78] = (UInt16)(wFileWords[42] / 2);

@@ -186,7 +186,7 @@ namespace AlvaRex
         }
 
         /// <summary>
-        /// Converts the 100 parameter words to engineering values. Words 78 to 81 are read only
+        /// Converts the 100 parameter words to engineering values. Words 79 to 81 are read only
         /// when biosCode is 210 or more; below that their members stay 0.
         /// </summary>
         public MEC100Parameters ConversioneParametriMicroToPC(ushort[] words, int biosCode)

@@ -319,7 +319,7 @@ namespace AlvaRex
 
             // Rows added only for firmware release 210 or later, so the row count and positions
             // depend on FirmwareRelease.
-            if (mParam.FirmwareRelease >= 210)
+            if (mParam.FirmwareRelease >= MEC100EncodeDecode.ReleaseParametriEstesi)
             {
                 param = new ParamReport("    " + Dictionary.DictionaryItems[393], "", "", "", GetStatusString(1, mParam.AbilitaLimitatoreSottoeccitazioneInDroop));
                 m_parameters.Add(param);
@@ -430,7 +430,7 @@ namespace AlvaRex
 
             // Two extra under-excitation rows for firmware 210 or later, placed between the
             // reactive power row and the relay rows.
-            if (mParam.FirmwareRelease >= 210)
+            if (mParam.FirmwareRelease >= MEC100EncodeDecode.ReleaseParametriEstesi)
             {
                 param = new ParamReport("          " + Dictionary.DictionaryItems[391], "%", "0", "60", mParam.SottoEccitazionePotenzaReattiva100Perc.ToString("0"));
                 m_parameters.Add(param);
