@@ -178,10 +178,10 @@ namespace AlvaRex
         {
             string line = String.Empty;
 
-            StreamWriter r2 = null;
+            StreamWriter writer = null;
             // false means overwrite: saving under an existing preset name replaces that file
             // completely. Encoding.UTF8 writes a byte order mark at the start of the file.
-            r2 = new StreamWriter(Application.StartupPath + @"\Config" + @"\" + sName + ".PID", false, System.Text.Encoding.UTF8);
+            writer = new StreamWriter(Application.StartupPath + @"\Config" + @"\" + sName + ".PID", false, System.Text.Encoding.UTF8);
 
 
             try
@@ -189,49 +189,49 @@ namespace AlvaRex
                 // The blank lines and the "[PID]" header match no key in ReadFilePID, so they are
                 // ignored when the file is loaded back.
                 line = "";
-                r2.WriteLine(line);
+                writer.WriteLine(line);
                 line = "[PID]";
-                r2.WriteLine(line);
+                writer.WriteLine(line);
                 line = "";
-                r2.WriteLine(line);
+                writer.WriteLine(line);
 
                 // The "0" format rounds to a whole number, for example 12.6 is written as 13.
                 // Fractional gains do not survive a save and reload, and with no decimal separator the
                 // culture does not affect the written value.
                 line = "VOLTAGE_KP=" + Utilities.ConvertStringToDouble(this.textBoxPID_1.Text).ToString("0");
-                r2.WriteLine(line);
+                writer.WriteLine(line);
 
                 line = "VOLTAGE_KI=" + Utilities.ConvertStringToDouble(this.textBoxPID_2.Text).ToString("0");
-                r2.WriteLine(line);
+                writer.WriteLine(line);
 
                 line = "VOLTAGE_KD=" + Utilities.ConvertStringToDouble(this.textBoxPID_3.Text).ToString("0");
-                r2.WriteLine(line);
+                writer.WriteLine(line);
 
                 line = "";
-                r2.WriteLine(line);
+                writer.WriteLine(line);
 
                 line = "ADJ_1=" + Utilities.ConvertStringToDouble(this.textBoxPID_4.Text).ToString("0");
-                r2.WriteLine(line);
+                writer.WriteLine(line);
 
                 line = "ADJ_2=" + Utilities.ConvertStringToDouble(this.textBoxPID_5.Text).ToString("0");
-                r2.WriteLine(line);
+                writer.WriteLine(line);
 
                 line = "";
-                r2.WriteLine(line);
+                writer.WriteLine(line);
 
                 line = "PF_KP=" + Utilities.ConvertStringToDouble(this.textBoxPID_6.Text).ToString("0");
-                r2.WriteLine(line);
+                writer.WriteLine(line);
 
                 line = "PF_KI=" + Utilities.ConvertStringToDouble(this.textBoxPID_7.Text).ToString("0");
-                r2.WriteLine(line);
+                writer.WriteLine(line);
 
                 line = "";
-                r2.WriteLine(line);
+                writer.WriteLine(line);
             }
             finally
             {
                 // The file is closed even when a write fails, so the preset is not left locked.
-                r2.Close();
+                writer.Close();
             }
 
             //*************************************

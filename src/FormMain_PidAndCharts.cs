@@ -256,8 +256,8 @@ namespace AlvaRex
             Pen yellowLinePen = new Pen(Color.Yellow, 1);
             Pen greenDotPen = new Pen(Color.Green, 2);
             Pen cyanLinePen = new Pen(Color.Cyan, 1);
-            Pen cyanBrush = new Pen(System.Drawing.Brushes.Cyan);
-            cyanBrush.DashStyle = System.Drawing.Drawing2D.DashStyle.Dash;
+            Pen cyanDashPen = new Pen(System.Drawing.Brushes.Cyan);
+            cyanDashPen.DashStyle = System.Drawing.Drawing2D.DashStyle.Dash;
 
             Graphics picGraphics;
             System.Drawing.Font bigFont = new System.Drawing.Font("Arial", 14, FontStyle.Regular, GraphicsUnit.Pixel);
@@ -281,7 +281,7 @@ namespace AlvaRex
             // There are 2.25 px per percent, because 450 px / 200 % is the -100..+100 span on the
             // X axis. 280 px covers 125 % vertically (280/125 = 2.24), so 2.25 is used on both
             // axes.
-            float stepxoffset = (float)2.25;
+            float stepxoffset = 2.25f;
             // The under-excitation limit line runs from the reactive limit on the zero-power
             // baseline up to a second point at the top of the grid. For example, a value of 40
             // gives x1 = 90 + 2.25*140 = 405.
@@ -324,7 +324,7 @@ namespace AlvaRex
                 }
                 // il punto viene salvato nella coordinata x (zero si trova a 90+size.x)
                 
-                x = (float)(startx + stepxoffset * (float)((100) - y));
+                x = startx + stepxoffset * (100 - y);
 
                 // il punto viene salvato nella coordinata y
                 float appoint;
@@ -337,10 +337,10 @@ namespace AlvaRex
                     appoint = 0;
                 }
                 // il punto viene salvato nella coordinata x (zero si trova a 40+size.y)
-                y = (float)(starty + 280 - stepxoffset * (float)(appoint));
+                y = starty + 280 - stepxoffset * appoint;
 
-                picGraphics.DrawLine(cyanBrush, startx, y, x, y);
-                picGraphics.DrawLine(cyanBrush, x, y, x, starty + 280);
+                picGraphics.DrawLine(cyanDashPen, startx, y, x, y);
+                picGraphics.DrawLine(cyanDashPen, x, y, x, starty + 280);
                 picGraphics.DrawRectangle(cyanLinePen, x - 2, y - 2, 4, 4);
 
 
@@ -404,7 +404,7 @@ namespace AlvaRex
                 yellowLinePen.Dispose();
                 greenDotPen.Dispose();
                 cyanLinePen.Dispose();
-                cyanBrush.Dispose();
+                cyanDashPen.Dispose();
                 bigFont.Dispose();
                 smallFont.Dispose();
                 picGraphics.Dispose();

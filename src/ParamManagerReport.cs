@@ -20,7 +20,7 @@ namespace AlvaRex
         public ParamManagerReport(MEC100Parameters argParam)
         {
             ParamReport param;
-            String stringUnitMeasure = String.Empty;
+            String stringValue = String.Empty;
 
             // This replaces the instance created by the field initializer; every row below reads
             // from argParam.
@@ -72,25 +72,25 @@ namespace AlvaRex
             // Zero selects one sensing text; any other value selects the other.
             if (mParam.SensingTensione == 0)
             {
-                stringUnitMeasure = Dictionary.DictionaryItems[212];
+                stringValue = Dictionary.DictionaryItems[212];
             }
             else
             {
-                stringUnitMeasure = Dictionary.DictionaryItems[213];
+                stringValue = Dictionary.DictionaryItems[213];
             }
-            param = new ParamReport("          " + Dictionary.DictionaryItems[211], "", "", "", stringUnitMeasure);
+            param = new ParamReport("          " + Dictionary.DictionaryItems[211], "", "", "", stringValue);
             m_parameters.Add(param);
 
 
             if (mParam.PF_VAR == 0)
             {
-                stringUnitMeasure = Dictionary.DictionaryItems[215];
+                stringValue = Dictionary.DictionaryItems[215];
             }
             else
             {
-                stringUnitMeasure = Dictionary.DictionaryItems[216];
+                stringValue = Dictionary.DictionaryItems[216];
             }
-            param = new ParamReport("          " + Dictionary.DictionaryItems[214], "", "", "", stringUnitMeasure);
+            param = new ParamReport("          " + Dictionary.DictionaryItems[214], "", "", "", stringValue);
             m_parameters.Add(param);
 
 
@@ -104,34 +104,34 @@ namespace AlvaRex
             // when neither is 1 the fallback text is used.
             if (mParam.FlagIsolaIngresso1 == 1)
             {
-                stringUnitMeasure = Dictionary.DictionaryItems[355];
+                stringValue = Dictionary.DictionaryItems[355];
             }
             else if (mParam.FlagIsolaIngresso2 == 1)
             {
-                stringUnitMeasure = Dictionary.DictionaryItems[356];
+                stringValue = Dictionary.DictionaryItems[356];
             }
             else
             {
-                stringUnitMeasure = Dictionary.DictionaryItems[354];
+                stringValue = Dictionary.DictionaryItems[354];
             }
-            param = new ParamReport("          " + Dictionary.DictionaryItems[352], "", "", "", stringUnitMeasure);
+            param = new ParamReport("          " + Dictionary.DictionaryItems[352], "", "", "", stringValue);
             m_parameters.Add(param);
             
             // Same priority as the row above: input 1 wins over input 2, and neither set gives the
             // fallback text.
             if (mParam.FlagParalleloIngresso1 == 1)
             {
-                stringUnitMeasure = Dictionary.DictionaryItems[355];
+                stringValue = Dictionary.DictionaryItems[355];
             }
             else if (mParam.FlagParalleloIngresso2 == 1)
             {
-                stringUnitMeasure = Dictionary.DictionaryItems[356];
+                stringValue = Dictionary.DictionaryItems[356];
             }
             else
             {
-                stringUnitMeasure = Dictionary.DictionaryItems[354];
+                stringValue = Dictionary.DictionaryItems[354];
             }
-            param = new ParamReport("          " + Dictionary.DictionaryItems[353], "", "", "", stringUnitMeasure);
+            param = new ParamReport("          " + Dictionary.DictionaryItems[353], "", "", "", stringValue);
             m_parameters.Add(param);
             
 
@@ -226,16 +226,16 @@ namespace AlvaRex
             // for example 0.90 followed by the word picked here.
             if (mParam.SegnoCosfi == 1)
             {
-                stringUnitMeasure = mParam.PF_Cosfi.ToString("0.00") + "  " + Dictionary.DictionaryItems[289].ToUpper();
+                stringValue = mParam.PF_Cosfi.ToString("0.00") + "  " + Dictionary.DictionaryItems[289].ToUpper();
             }
             else
             {
-                stringUnitMeasure = mParam.PF_Cosfi.ToString("0.00") + "  " + Dictionary.DictionaryItems[288].ToUpper();
+                stringValue = mParam.PF_Cosfi.ToString("0.00") + "  " + Dictionary.DictionaryItems[288].ToUpper();
             }
 
             // A dash in unit, minimum and maximum marks a row whose value is not a plain ranged
             // number.
-            param = new ParamReport("          " + Dictionary.DictionaryItems[238], "-", "-", "-", stringUnitMeasure);          
+            param = new ParamReport("          " + Dictionary.DictionaryItems[238], "-", "-", "-", stringValue);          
             m_parameters.Add(param);
 
             param = new ParamReport("          " + Dictionary.DictionaryItems[239], "-", "0.5", "1", mParam.PF_CosfiMin.ToString("0.00"));
