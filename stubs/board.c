@@ -65,7 +65,7 @@ static double now(void)
 static unsigned short clampw(double v, double lo, double hi)
 {
     v = v < lo ? lo : v > hi ? hi : v;
-    return (unsigned short)(short)lrint(v);
+    return (unsigned short)lrint(v);
 }
 
 /* Latches alarm bit when enabled and cond has held for delay seconds. */
@@ -119,7 +119,7 @@ static void simulate(double t, double dt)
     meas[19] = 1;
     meas[20] = 1;                                             /* excitation on */
     check(1, fb & 0x002, iepu * ien > par[39] * 0.1, par[40], dt);
-    check(2, fb & 0x010, spu * sinf * 100 < -(double)par[43], 0, dt);
+    check(2, fb & 0x010, spu * sinf * 100 < -par[43], 0, dt);
     check(3, fb & 0x001, f < par[36] * 0.1, 0, dt);
     check(4, fb & 0x080, iepu * ien > par[52] * 0.1, par[53], dt);
     check(5, fb & 0x400, ve > par[54], par[55] * 0.1, dt);
