@@ -128,9 +128,8 @@ namespace AlvaRex
         private System.Windows.Forms.ToolStripButton toolStripButtonOpen;
         private System.Windows.Forms.DataGridView dataGridViewValues;
         /// <summary>
-        /// This is the only public field of the form, so code outside FormMain can read and replace
-        /// these icons. Changing its images or their order affects those callers as well as this
-        /// form.
+        /// This field is public, so code outside FormMain can read and replace these icons.
+        /// Changing its images or their order affects those callers as well as this form.
         /// </summary>
         public System.Windows.Forms.ImageList imageListIcons;
         private System.Windows.Forms.ImageList imageListShape;
